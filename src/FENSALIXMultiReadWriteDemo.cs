@@ -35,9 +35,9 @@ namespace DalroRix
 
 			int.TryParse(CardText.Text, out cardnum);
 			int.TryParse(MChannelText.Text, out channel);
-			// TryParse writes 0 on failure, so the initial 18 never survives blank or bad text;
-			// the card then gets ratio 0.
-			int.TryParse(RatioText.Text, out ratio);
+			// TryParse writes 0 on failure, so blank or bad text falls back to the default ratio 18.
+			if (!int.TryParse(RatioText.Text, out ratio))
+				ratio = 18;
 
 			error = CCCpcisync.synchro_read_multi(cardnum, channel, ratio, ref retdeg);
 
@@ -55,7 +55,8 @@ namespace DalroRix
 
 			int.TryParse(CardText.Text, out cardnum);
 			int.TryParse(MChannelText.Text, out channel);
-			int.TryParse(RatioText.Text, out ratio);
+			if (!int.TryParse(RatioText.Text, out ratio))
+				ratio = 18;
 
 			// Parsed with the current culture, so where the decimal mark is a comma, "1.5" reads
 			// as 15, and unparsable text sends 0.

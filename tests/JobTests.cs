@@ -174,10 +174,17 @@ namespace DalroRix
 		}
 
 		[Fact]
-		public void BlankRatioIsMisaligned()
+		public void BlankRatioIs18AndZeroIsMisaligned()
 		{
 			Type("MChannelText", "5");
 			Type("RatioText", "");
+			Type("MWriteAngle", "100.5");
+			Click("Multi", "WriteMultiButton");
+			Assert.Equal("0", Box("MErrorText"));
+			Click("Multi", "ReadMultiButton");
+			Assert.Equal("100.50000000", Box("MReadAngle"));
+
+			Type("RatioText", "0");
 			Click("Multi", "WriteMultiButton");
 			Assert.Equal("6", Box("MErrorText"));
 			Type("MErrorText", "");
